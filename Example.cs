@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using UnityEngine;
 
-// Does the engine's part for one board; arguments: the number of columns, then the gate's column.
+// Does the engine's part for one board. Arguments: columns, then the gate's column.
 public static class Example {
     public static void Main (string[] args) {
         Gate gate = args.Length > 1 ? new Gate { coord = int.Parse (args [1]) } : null;

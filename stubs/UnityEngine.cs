@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine, a host these machines lack: only the members this project uses.
+// Stand-in for the Unity engine: only the members this project uses.
 namespace UnityEngine {
     public class MonoBehaviour {
         public Transform transform = new Transform ();
