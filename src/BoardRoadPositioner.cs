@@ -19,7 +19,7 @@ public class BoardRoadPositioner : MonoBehaviour {
                 int gridX = gate.coord;
                 // Column centre relative to the board's middle: with 7 columns, gate column 0
                 // gives -3.
-                float posX = -gridWidth * 0.5f + 0.5f + gridX;
+                float posX = 0 - gridWidth * 0.5f + 0.5f + gridX;
                 if (posX < -1.5f) {
                     left.SetActive (true);
                     // Side variants shift 3 units toward the centre, so -3 becomes 0.
